@@ -190,6 +190,13 @@ namespace EldeNor
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RQTdLdOKC()
+		{
+			updateControl = UpdateControlCall;
+			StartCpuMonitor();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void StartActivationCheck()
 		{
 			var backgroundWorker = new BackgroundWorker();
@@ -229,6 +236,12 @@ namespace EldeNor
 					MessageBox.Show(ex.Message);
 				}
 			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void hXmZ73LXl()
+		{
+			ActivationWorker_DoWork(null, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -361,6 +374,18 @@ namespace EldeNor
 			var name = registryKeyPath;
 			var registryKey = Registry.CurrentUser.CreateSubKey(name);
 			registryKey.SetValue(StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(1232), e, RegistryValueKind.String);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private byte[] FB1eHMiU3(string e)
+		{
+			return Convert.FromBase64String(e);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private string SlyUd40pT(byte[] e)
+		{
+			return Encoding.UTF8.GetString(e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,11 @@
+namespace EldeNor
+{
+	public class ExportDataOption
+	{
+		public bool exportcheck { get; set; }
+
+		public string ExportOption { get; set; }
+
+		public string ExportDesc { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace EldeNor
+{
+	public class UserMailBoxFolder
+	{
+	}
+}
