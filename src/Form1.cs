@@ -90,10 +90,12 @@ namespace EldeNor
 		public int getCPUCOunter()
 		{
 			string categoryName = StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(214);
-			var performanceCounter = new PerformanceCounter(categoryName, StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(236), StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(272));
-			performanceCounter.NextValue();
-			Thread.Sleep(1000);
-			return (int)performanceCounter.NextValue();
+			using (var performanceCounter = new PerformanceCounter(categoryName, StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(236), StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(272)))
+			{
+				performanceCounter.NextValue();
+				Thread.Sleep(1000);
+				return (int)performanceCounter.NextValue();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -9,13 +10,6 @@ namespace EldeNor.Tests
 {
 	public class Form1Tests
 	{
-		static Form1Tests()
-		{
-			// Each form keeps its CPU timer, whose ticks hold a pool thread for a second:
-			// enough threads that the activation check's worker is not kept waiting.
-			ThreadPool.SetMinThreads(32, 32);
-		}
-
 		private static string S(int offset)
 		{
 			return StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(offset);
@@ -25,6 +19,10 @@ namespace EldeNor.Tests
 		{
 			var form = new Form1();
 			form.Show();
+			// A form's CPU timer outlives the form, and each tick holds a pool thread for a second;
+			// Mono adds pool threads slowly, so an ended test's ticks would keep the next test waiting.
+			var timer = (IDisposable)typeof(Form1).GetField("cpuTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			form.Disposed += delegate { timer.Dispose(); };
 			return form;
 		}
 
