@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Paravit;
+using BrightIdeasSoftware;
 
 namespace EldeNor
 {

@@ -21,7 +21,7 @@ using Aspose.Email.Storage.Pst;
 using Microsoft.Exchange.WebServices.Data;
 using Microsoft.Win32;
 using MRG.Controls.UI;
-using Paravit;
+using BrightIdeasSoftware;
 using EldeNor;
 
 namespace EldeNor

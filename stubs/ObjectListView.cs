@@ -1,11 +1,12 @@
 // Stand-in for the object list view control, which no registry here serves. Form1 finds it
-// through "using Paravit;". Each row shows an object; each cell is the property that its
-// column's AspectName names, and the row's check box is the bool property named by CheckedAspectName.
+// through "using BrightIdeasSoftware;". Each row shows an object; each cell is the property
+// that its column's AspectName names, and the row's check box is the bool property named by
+// CheckedAspectName.
 using System;
 using System.Collections;
 using System.Windows.Forms;
 
-namespace Paravit
+namespace BrightIdeasSoftware
 {
 	public class OLVColumn : ColumnHeader
 	{

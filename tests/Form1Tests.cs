@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Paravit;
+using BrightIdeasSoftware;
 using Xunit;
 
 namespace EldeNor.Tests
