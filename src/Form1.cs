@@ -89,8 +89,7 @@ namespace EldeNor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int getCPUCOunter()
 		{
-			string categoryName = StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(214);
-			using (var performanceCounter = new PerformanceCounter(categoryName, StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(236), StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(272)))
+			using (var performanceCounter = new PerformanceCounter(StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(214), StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(236), StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(272)))
 			{
 				performanceCounter.NextValue();
 				Thread.Sleep(1000);
@@ -119,12 +118,11 @@ namespace EldeNor
 			}
 			if (targetControl.GetType() == typeof(ProgressBar))
 			{
-				var progressBar = new ProgressBar();
-				progressBar = (ProgressBar)targetControl;
+				var progressBar = (ProgressBar)targetControl;
 				var num = Convert.ToInt32(targetValue);
 				if (num >= progressBar.Minimum && num <= progressBar.Maximum)
 				{
-					progressBar.Value = Convert.ToInt32(targetValue);
+					progressBar.Value = num;
 				}
 			}
 		}
@@ -138,8 +136,7 @@ namespace EldeNor
 			button2.Enabled = false;
 			button1.Enabled = true;
 			RQTdLdOKC();
-			var num = providerComboBox.FindString(StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(140));
-			providerComboBox.SelectedIndex = num;
+			providerComboBox.SelectedIndex = providerComboBox.FindString(defaultProvider);
 			var exportDataOption = new ExportDataOption();
 			exportDataOption.exportcheck = true;
 			exportDataOption.ExportOption = StringTable.gXuAiweLZPEhXUAdPi.cZmHBh5XxW(288);
