@@ -22,7 +22,6 @@ using Microsoft.Exchange.WebServices.Data;
 using Microsoft.Win32;
 using MRG.Controls.UI;
 using BrightIdeasSoftware;
-using EldeNor;
 
 namespace EldeNor
 {
@@ -79,7 +78,7 @@ namespace EldeNor
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CpuTimer_Tick(object e)
+		private void CpuTimer_Tick(object state)
 		{
 			var num = getCPUCOunter();
 			updateControl(cpuProgressBar, num.ToString());
@@ -128,7 +127,7 @@ namespace EldeNor
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void Form1_Load(object e, EventArgs i)
+		private void Form1_Load(object sender, EventArgs e)
 		{
 			Size = new Size(742, 686);
 			StartPosition = FormStartPosition.CenterScreen;
@@ -204,7 +203,7 @@ namespace EldeNor
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ActivationWorker_DoWork(object e, DoWorkEventArgs i)
+		private void ActivationWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
 			if (InvokeRequired)
 			{
